@@ -1,0 +1,5 @@
+using Lordaren.Belterex.StrongIds;
+
+namespace Lordaren.Belterex.DTOs;
+
+public record CheptelResponse( TiersCheptelId Id, string Name );

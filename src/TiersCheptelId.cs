@@ -1,0 +1,3 @@
+namespace Lordaren.Belterex.StrongIds;
+
+public readonly record struct TiersCheptelId( Guid Value );
